@@ -7,6 +7,7 @@ namespace BrateTix
         protected System.Web.UI.HtmlControls.HtmlForm form1;
         protected System.Web.UI.WebControls.DropDownList lang;
         protected System.Web.UI.WebControls.DropDownList edTheme;
+        protected WebEditor.Editor ed1;
 
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -6,6 +6,7 @@ namespace DemoSite
     {
         protected System.Web.UI.WebControls.DropDownList lang;
         protected System.Web.UI.WebControls.DropDownList edTheme;
+        protected WebEditor.Editor ed1;
 
         protected void Page_Load(object sender, EventArgs e)
         {
